@@ -427,7 +427,7 @@ namespace ImageConverter
             try
             {
                 ImageThreadSave imgSv = new ImageThreadSave();
-                imgSv.SaveImage(ctrlImageSource, ctrlImageTarget, lblSourceFolder.Text.Trim(), lblTargetFolder.Text.Trim(), ctrlBarQuality.BarValue, ImgFormat, _EncoderOptions, lblDetails, chkRecursive.Checked);
+                imgSv.SaveImage(ctrlImageSource, ctrlImageTarget, lblSourceFolder.Text.Trim(), lblTargetFolder.Text.Trim(), ctrlBarQuality.BarValue, ImgFormat, _EncoderOptions, lblDetails, chkRecursive.Checked, rdoCreatedTime.Checked, rdoModifiedTime.Checked);
             }
             catch (Exception ex)
             {
