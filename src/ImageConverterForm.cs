@@ -11,6 +11,7 @@ namespace ImageConverter
     {
         private delegate void DataGridDataSource(bool isFNameReq,CtrlImageBox ctrl, CustomImage custImg);
         DataGridDataSource fX;
+        private delegate void ErrorMessage(string Message);
 
         public ImageConverterForm()
         {
@@ -134,8 +135,7 @@ namespace ImageConverter
             {
                 // The batch worker thread advances these shared counters; the form is re-enabled
                 // only once the processed count equals the total, polled every 5 ms on the UI
-                // thread. If both counts are equal before the worker starts, the first tick
-                // enables the form at once.
+                // thread. The batch button makes the counts unequal before the worker starts.
                 if (ImageThreadSave.presentCount == ImageThreadSave.totalFileCount)
                 {
                     ControlEnable(true);
@@ -360,7 +360,8 @@ namespace ImageConverter
                 FolderBrowserDialog ft = new FolderBrowserDialog();
                 ft.Description = "Source Folder";
                 ft.ShowDialog();
-                if (ft.SelectedPath != null)
+                // An empty path means the dialog was cancelled; the chosen folder is kept.
+                if (ft.SelectedPath != "")
                 {
                     lblSourceFolder.Text = ft.SelectedPath;
                 }
@@ -378,7 +379,8 @@ namespace ImageConverter
                 FolderBrowserDialog ft = new FolderBrowserDialog();
                 ft.Description = "Target Folder";
                 ft.ShowDialog();
-                if (ft.SelectedPath != null)
+                // An empty path means the dialog was cancelled; the chosen folder is kept.
+                if (ft.SelectedPath != "")
                 {
                     lblTargetFolder.Text = ft.SelectedPath;
                 }
@@ -399,15 +401,25 @@ namespace ImageConverter
                     return;
                 if (!Directory.Exists(lblTargetFolder.Text.Trim()))
                     return;
-                // The selected format is copied into a field on the UI thread before the worker
-                // starts, so the worker reads the field rather than the combo box.
+                // The selected format and settings are copied into fields on the UI thread before
+                // the worker starts, so the worker reads the fields rather than the controls.
                 ImgFormat = cboImageType.SelectedItem.ToString();
+                _sourceFolder = lblSourceFolder.Text.Trim();
+                _targetFolder = lblTargetFolder.Text.Trim();
+                _quality = ctrlBarQuality.BarValue;
+                _isRecursive = chkRecursive.Checked;
+                _isCreatedTimeName = rdoCreatedTime.Checked;
+                _isModifiedTimeName = rdoModifiedTime.Checked;
                 ThreadStart tstart = new ThreadStart(InvokeBatchProcess);
                 Thread th = new Thread(tstart);
                 // The whole form is disabled before the thread starts, so the user cannot start a
                 // second batch or change settings while files are written; the completion timer
                 // re-enables it.
                 ControlEnable(false);
+                // The counts differ until the worker has counted every file, so the completion
+                // timer keeps waiting from its first tick.
+                ImageThreadSave.presentCount = 0;
+                ImageThreadSave.totalFileCount = -1;
                 th.Start();
                 tmrCheckCompleteProcess.Enabled = true;
             }
@@ -418,20 +430,23 @@ namespace ImageConverter
         }
 
         /// <summary>
-        /// Runs on a background thread started by the batch button. It reads control values and
-        /// hands UI controls to the saver from that thread; the form stays disabled until the
-        /// completion timer sees all files processed.
+        /// Runs on a background thread started by the batch button. It reads the settings copied
+        /// by that button and hands the UI controls to the saver, which updates them through Invoke;
+        /// the form stays disabled until the completion timer sees all files processed.
         /// </summary>
         private void InvokeBatchProcess()
         {
             try
             {
                 ImageThreadSave imgSv = new ImageThreadSave();
-                imgSv.SaveImage(ctrlImageSource, ctrlImageTarget, lblSourceFolder.Text.Trim(), lblTargetFolder.Text.Trim(), ctrlBarQuality.BarValue, ImgFormat, _EncoderOptions, lblDetails, chkRecursive.Checked, rdoCreatedTime.Checked, rdoModifiedTime.Checked);
+                imgSv.SaveImage(ctrlImageSource, ctrlImageTarget, _sourceFolder, _targetFolder, _quality, ImgFormat, _EncoderOptions, lblDetails, _isRecursive, _isCreatedTimeName, _isModifiedTimeName);
             }
             catch (Exception ex)
             {
-                PublishErrorMessage(ex.Message);
+                // The error is shown on the UI thread, and the counts are made equal so that the
+                // completion timer enables the form again.
+                Invoke(new ErrorMessage(PublishErrorMessage), ex.Message);
+                ImageThreadSave.totalFileCount = ImageThreadSave.presentCount;
             }
         }
 
@@ -503,5 +518,11 @@ namespace ImageConverter
         private int _TimerCountError = 0;
         private string _publishedErrorMessage = "";
         private string ImgFormat = "";        
+        private string _sourceFolder = "";
+        private string _targetFolder = "";
+        private short _quality;
+        private bool _isRecursive;
+        private bool _isCreatedTimeName;
+        private bool _isModifiedTimeName;
     }
 }

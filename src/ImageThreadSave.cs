@@ -14,13 +14,11 @@ namespace ImageConverter
         private delegate void ImageBoxShow(CustomImage custImg);
         private delegate void DetailsShow(Label details, string text);
 
-        public static int presentCount, totalFileCount;
+        public static volatile int presentCount, totalFileCount;
 
         public void SaveImage(CtrlImageBox source, CtrlImageBox target, string sourceFolder, string targetFolder, short quality, string format, string encoderOptions, Label details, bool recursive, bool isCreatedTimeName, bool isModifiedTimeName)
         {
-            // The counts differ until the files are listed, so the form's timer keeps waiting.
-            presentCount = 0;
-            totalFileCount = -1;
+            // The form sets the counts unequal before this starts, so its timer waits for the listing.
             List<string> files = new List<string>();
             foreach (string file in Directory.GetFiles(sourceFolder, "*", recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly))
             {

@@ -158,6 +158,8 @@ namespace ImageConverter.Tests
             Field<Label>("lblSourceFolder").Text = source;
             Field<Label>("lblTargetFolder").Text = target;
             Call("btnBatchConvert_Click_1", null, EventArgs.Empty);
+            // The completion timer's first tick must not find the previous batch's equal counts.
+            Call("tmrCheckCompleteProcess_Tick", null, EventArgs.Empty);
             Assert.False(_form.Enabled);
             PumpUntil(() => _form.Enabled);
             return Directory.GetFiles(target, "*", SearchOption.AllDirectories)
