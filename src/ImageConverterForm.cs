@@ -9,8 +9,8 @@ namespace ImageConverter
 {
     public partial class ImageConverterForm : Form
     {
-        private delegate void DataGridDataSource(bool isFNameReq,CtrlImageBox ctrl, CustomImage custImg);
-        DataGridDataSource fX;
+        private delegate void DataGridDataSource(bool isFilePathRequiredInDetails,CtrlImageBox ctrl, CustomImage custImg);
+        DataGridDataSource _setDataGridDataSource;
         private delegate void ErrorMessage(string Message);
 
         public ImageConverterForm()
@@ -302,14 +302,14 @@ namespace ImageConverter
                     // The details grid is filled through BeginInvoke on the grid's own handle, so
                     // the work is queued to the UI thread that owns the grid. The delegate is
                     // assigned in the Load handler, so this path relies on Load having run first.
-                    ctrlImageSource.dgDetails.BeginInvoke(fX, isFilePathRequiredInDetails, ctrlImageSource, imgConv.ImageSource);
+                    ctrlImageSource.dgDetails.BeginInvoke(_setDataGridDataSource, isFilePathRequiredInDetails, ctrlImageSource, imgConv.ImageSource);
                 }
                 else
                 {
                     imgConv.ImageTargetPath = filePath;
                     ctrl.picBox.BackgroundImage = imgConv.ImageTarget.Image;
                     ctrlImageTarget.SetImageConverter(imgConv.ImageTarget);
-                    ctrlImageTarget.dgDetails.BeginInvoke(fX, isFilePathRequiredInDetails, ctrlImageTarget, imgConv.ImageTarget);
+                    ctrlImageTarget.dgDetails.BeginInvoke(_setDataGridDataSource, isFilePathRequiredInDetails, ctrlImageTarget, imgConv.ImageTarget);
                 }
             }
             catch (Exception ex)
@@ -345,7 +345,7 @@ namespace ImageConverter
                 cboImageType.SelectedItem = cboImageType.Items[0];
                 // The delegate used by OnFileChange is set here, after the image converter exists;
                 // both OnFileChange branches need it and imgConv to be non-null.
-                fX = SetDataGridDataSource;
+                _setDataGridDataSource = SetDataGridDataSource;
             }
             catch (Exception ex)
             {
