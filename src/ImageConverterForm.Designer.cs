@@ -34,7 +34,7 @@ namespace ImageConverter
             this.btnSave = new System.Windows.Forms.Label();
             this.btnConvert = new System.Windows.Forms.Label();
             this.btnOpenFile = new System.Windows.Forms.Label();
-            this.tabBatchCoonvert = new System.Windows.Forms.TabPage();
+            this.tpgBatchConvert = new System.Windows.Forms.TabPage();
             this.btnBatchConvert = new System.Windows.Forms.Label();
             this.btnTargetFolder = new System.Windows.Forms.Label();
             this.btnSourceFolder = new System.Windows.Forms.Label();
@@ -61,13 +61,13 @@ namespace ImageConverter
             this.chkRecursive = new System.Windows.Forms.CheckBox();
             this.tabConverter.SuspendLayout();
             this.tpgSingleFile.SuspendLayout();
-            this.tabBatchCoonvert.SuspendLayout();
+            this.tpgBatchConvert.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabConverter
             // 
             this.tabConverter.Controls.Add(this.tpgSingleFile);
-            this.tabConverter.Controls.Add(this.tabBatchCoonvert);
+            this.tabConverter.Controls.Add(this.tpgBatchConvert);
             this.tabConverter.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tabConverter.Location = new System.Drawing.Point(28, 43);
             this.tabConverter.Name = "tabConverter";
@@ -122,22 +122,22 @@ namespace ImageConverter
             this.btnOpenFile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnOpenFile.Click += new System.EventHandler(this.btnOpenFile_Click_1);
             // 
-            // tabBatchCoonvert
+            // tpgBatchConvert
             // 
-            this.tabBatchCoonvert.BackColor = System.Drawing.Color.LightSlateGray;
-            this.tabBatchCoonvert.Controls.Add(this.btnBatchConvert);
-            this.tabBatchCoonvert.Controls.Add(this.btnTargetFolder);
-            this.tabBatchCoonvert.Controls.Add(this.btnSourceFolder);
-            this.tabBatchCoonvert.Controls.Add(this.lblDetails);
-            this.tabBatchCoonvert.Controls.Add(this.lblTargetFolder);
-            this.tabBatchCoonvert.Controls.Add(this.lblSourceFolder);
-            this.tabBatchCoonvert.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tabBatchCoonvert.Location = new System.Drawing.Point(4, 22);
-            this.tabBatchCoonvert.Name = "tabBatchCoonvert";
-            this.tabBatchCoonvert.Padding = new System.Windows.Forms.Padding(3);
-            this.tabBatchCoonvert.Size = new System.Drawing.Size(611, 55);
-            this.tabBatchCoonvert.TabIndex = 1;
-            this.tabBatchCoonvert.Text = "Batch Convert";
+            this.tpgBatchConvert.BackColor = System.Drawing.Color.LightSlateGray;
+            this.tpgBatchConvert.Controls.Add(this.btnBatchConvert);
+            this.tpgBatchConvert.Controls.Add(this.btnTargetFolder);
+            this.tpgBatchConvert.Controls.Add(this.btnSourceFolder);
+            this.tpgBatchConvert.Controls.Add(this.lblDetails);
+            this.tpgBatchConvert.Controls.Add(this.lblTargetFolder);
+            this.tpgBatchConvert.Controls.Add(this.lblSourceFolder);
+            this.tpgBatchConvert.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tpgBatchConvert.Location = new System.Drawing.Point(4, 22);
+            this.tpgBatchConvert.Name = "tpgBatchConvert";
+            this.tpgBatchConvert.Padding = new System.Windows.Forms.Padding(3);
+            this.tpgBatchConvert.Size = new System.Drawing.Size(611, 55);
+            this.tpgBatchConvert.TabIndex = 1;
+            this.tpgBatchConvert.Text = "Batch Convert";
             // 
             // btnBatchConvert
             // 
@@ -450,7 +450,7 @@ namespace ImageConverter
             this.Load += new System.EventHandler(this.ImageConverterForm_Load);
             this.tabConverter.ResumeLayout(false);
             this.tpgSingleFile.ResumeLayout(false);
-            this.tabBatchCoonvert.ResumeLayout(false);
+            this.tpgBatchConvert.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -462,7 +462,7 @@ namespace ImageConverter
         private CtrlImageBox ctrlImageTarget;
         private System.Windows.Forms.TabControl tabConverter;
         private System.Windows.Forms.TabPage tpgSingleFile;
-        private System.Windows.Forms.TabPage tabBatchCoonvert;
+        private System.Windows.Forms.TabPage tpgBatchConvert;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
