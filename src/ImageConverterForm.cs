@@ -189,11 +189,11 @@ namespace ImageConverter
             tmrErrorDisplay.Enabled = true;
         }
 
-        private void ControlEnable(bool myValue)
+        private void ControlEnable(bool isEnabled)
         {
             try
             {
-                this.Enabled = myValue;
+                this.Enabled = isEnabled;
             }
             catch (Exception ex)
             {
@@ -231,12 +231,12 @@ namespace ImageConverter
         {
             try
             {
-                OpenFileDialog _ofrmNew = new OpenFileDialog();
-                _ofrmNew.ShowDialog();
+                OpenFileDialog dlgOpenFile = new OpenFileDialog();
+                dlgOpenFile.ShowDialog();
                 // An empty file name means the dialog was cancelled; this, like a file failing the
                 // validity check, is reported as an invalid file.
-                if (_ofrmNew.FileName != "" && ImageConstant.fileValidCheck(_ofrmNew.FileName))
-                    OnFileChange(ctrlImageSource, _ofrmNew.FileName, true,true);
+                if (dlgOpenFile.FileName != "" && ImageConstant.fileValidCheck(dlgOpenFile.FileName))
+                    OnFileChange(ctrlImageSource, dlgOpenFile.FileName, true,true);
                 else
                     throw new Exception("Invalid file!");
             }
@@ -273,12 +273,12 @@ namespace ImageConverter
                 // Saving needs a loaded source image; without one the click does nothing.
                 if (imgConv.ImageSource == null || imgConv.ImageSource.Image == null)
                     return;
-                SaveFileDialog _ofrmNew = new SaveFileDialog();
-                _ofrmNew.ShowDialog();
-                _ofrmNew.OverwritePrompt = true;
-                if (_ofrmNew.FileName != "")
+                SaveFileDialog dlgSaveFile = new SaveFileDialog();
+                dlgSaveFile.ShowDialog();
+                dlgSaveFile.OverwritePrompt = true;
+                if (dlgSaveFile.FileName != "")
                 {
-                    imgConv.SaveImage(_ofrmNew.FileName, ctrlBarQuality.BarValue, cboImageType.SelectedItem.ToString(), _EncoderOptions);
+                    imgConv.SaveImage(dlgSaveFile.FileName, ctrlBarQuality.BarValue, cboImageType.SelectedItem.ToString(), _EncoderOptions);
                     // After saving, the target preview is reloaded from the converter's target
                     // path, with the file path included in the details.
                     OnFileChange(ctrlImageTarget, imgConv.ImageTargetPath, false,true );
@@ -357,13 +357,13 @@ namespace ImageConverter
         {
             try
             {
-                FolderBrowserDialog ft = new FolderBrowserDialog();
-                ft.Description = "Source Folder";
-                ft.ShowDialog();
+                FolderBrowserDialog dlgFolder = new FolderBrowserDialog();
+                dlgFolder.Description = "Source Folder";
+                dlgFolder.ShowDialog();
                 // An empty path means the dialog was cancelled; the chosen folder is kept.
-                if (ft.SelectedPath != "")
+                if (dlgFolder.SelectedPath != "")
                 {
-                    lblSourceFolder.Text = ft.SelectedPath;
+                    lblSourceFolder.Text = dlgFolder.SelectedPath;
                 }
             }
             catch (Exception ex)
@@ -376,13 +376,13 @@ namespace ImageConverter
         {
             try
             {
-                FolderBrowserDialog ft = new FolderBrowserDialog();
-                ft.Description = "Target Folder";
-                ft.ShowDialog();
+                FolderBrowserDialog dlgFolder = new FolderBrowserDialog();
+                dlgFolder.Description = "Target Folder";
+                dlgFolder.ShowDialog();
                 // An empty path means the dialog was cancelled; the chosen folder is kept.
-                if (ft.SelectedPath != "")
+                if (dlgFolder.SelectedPath != "")
                 {
-                    lblTargetFolder.Text = ft.SelectedPath;
+                    lblTargetFolder.Text = dlgFolder.SelectedPath;
                 }
             }
             catch (Exception ex)
